@@ -79,6 +79,8 @@ namespace kawauso {
 
         private void SearchForm_Shown(object sender, EventArgs e) {
             MainForm parent = (MainForm)this.Owner;
+            // Only 下へ is bound to SearchUp, so a stored 上へ would otherwise show neither radio checked.
+            radUp.Checked = !radDown.Checked;
 
             int mode = kawauso.Properties.Settings.Default.SearchMode;
             // Any stored value other than 1 or 2 falls back to loop.
@@ -100,6 +102,8 @@ namespace kawauso {
             }
             // The end-of-list radios have no data binding, so their choice is saved only here.
             kawauso.Properties.Settings.Default.SearchMode = mode;
+            // Mono's combo box raises no TextChanged when an item is picked, so its binding never stores the target.
+            kawauso.Properties.Settings.Default.SearchType = cbxCol.Text;
         }
 
         private void txtSearchText_KeyDown(object sender, KeyEventArgs e) {
