@@ -5,6 +5,20 @@ namespace kawauso {
     public class SearchTest {
 
         [Fact]
+        public void MainFormStartsAtStoredSizeAndOpensOneSearchDialog() {
+            using (MainForm main = new MainForm()) {
+                main.Show();
+                Assert.Equal(kawauso.Properties.Settings.Default.FormClientSize, main.ClientSize);
+                DataGridView grid = (DataGridView)main.Controls.Find("dataGridView1", true)[0];
+                Assert.Equal("名前", grid.Columns[12].HeaderText);
+                ToolStripItem item = ((MenuStrip)main.Controls.Find("menuStrip1", true)[0]).Items["mnuSearch"];
+                item.PerformClick();
+                item.PerformClick();
+                Assert.IsType<SearchForm>(Assert.Single(main.OwnedForms));
+            }
+        }
+
+        [Fact]
         public void SearchFormFindsRowsOfMainForm() {
             using (MainForm main = new MainForm()) {
                 main.Show();
