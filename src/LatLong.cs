@@ -120,7 +120,7 @@ namespace kawauso
                     LngDec = BytesToLoc(LngBytes);
                 }
 
-                if (LatBytes != LngRef)
+                if (LatBytes != null && LngRef != null)
                 {
                     if (LngRef[0] == 87)
                         LngDec = 0 - LngDec;
@@ -131,14 +131,16 @@ namespace kawauso
             }
             catch
             {
+                LatDec = 99.999f;
+                LngDec = 199.999f;
             }
         }
 
         public void SetLatLong(float Latitude, float Longitude)
         {
-            // The signs are dropped here, so the hemisphere is lost.
-            LatDec = Math.Abs(Latitude);
-            LngDec = Math.Abs(Longitude);
+            // The signs are kept; setGpsInfo uses them to choose N/S and E/W.
+            LatDec = Latitude;
+            LngDec = Longitude;
         }
 
         public void SetLatLong(string strLat, string strLng)

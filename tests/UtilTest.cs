@@ -40,6 +40,9 @@ namespace kawauso {
             }
             Assert.Equal(99.999f, latLong.LatDec);
             Assert.Equal(199.999f, latLong.LngDec);
+            latLong.SetLatLong(-35.5f, -139.25f);
+            Assert.Equal(-35.5f, latLong.LatDec);
+            Assert.Equal(-139.25f, latLong.LngDec);
         }
 
         [Fact]
