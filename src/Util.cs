@@ -118,8 +118,11 @@ namespace kawauso
         {
             // Posts the point list and returns the space-separated values between the level tags;
             // a reply without those tags makes Substring throw.
-            WebClient wc = new WebClient();
-            String xml = wc.UploadString("http://api.alpslab.jp/v1/level", "appid=guest&p=" + str);
+            String xml;
+            using (WebClient wc = new WebClient())
+            {
+                xml = wc.UploadString("http://api.alpslab.jp/v1/level", "appid=guest&p=" + str);
+            }
 
             int dIndex = xml.IndexOf("<level>");
             int eIndex = xml.IndexOf("</level");
@@ -207,7 +210,7 @@ namespace kawauso
 
         /// <summary>
         /// Writes the GPS version, latitude, longitude, their hemisphere letters and an optional
-        /// altitude into bmp. One PropertyItem is reused, so each SetPropertyItem must run before
+        /// altitude with its above/below sea level reference into bmp. One PropertyItem is reused, so each SetPropertyItem must run before
         /// its fields are reassigned. Exceptions are only printed, which leaves any tags already
         /// set in place.
         /// </summary>
@@ -281,9 +284,16 @@ namespace kawauso
                     //・１マイナス以内だと、相対高度： -1m 絶対高度： 4294967295m　となって
                     //・1マイナス以上だと相対高度：　-2m　絶対高度　 4294967295m 、となる。
                     //・従って、計算して求めなくてはならない。
-                    seaLevel = Convert.ToUInt64((double.Parse(ele.Replace("m", "")) + 4294967296));
+                    double level = double.Parse(ele.Replace("m", ""));
+                    seaLevel = Convert.ToUInt64((Math.Abs(level) + 4294967296));
 
                     PI.Value = BitConverter.GetBytes(seaLevel);
+                    bmp.SetPropertyItem(PI);
+                    // GPSAltitudeRef: 0 above sea level, 1 below.
+                    PI.Id = (int)0x0005;
+                    PI.Len = 1;
+                    PI.Type = (short)1;
+                    PI.Value = new byte[] { (byte)(level < 0 ? 1 : 0) };
                     bmp.SetPropertyItem(PI);
 
                 }
