@@ -210,9 +210,9 @@ namespace kawauso
 
         /// <summary>
         /// Writes the GPS version, latitude, longitude, their hemisphere letters and an optional
-        /// altitude with its above/below sea level reference into bmp. One PropertyItem is reused, so each SetPropertyItem must run before
-        /// its fields are reassigned. Exceptions are only printed, which leaves any tags already
-        /// set in place.
+        /// altitude with its above/below sea level reference into bmp. One PropertyItem is reused,
+        /// so each SetPropertyItem must run before its fields are reassigned. Exceptions are only
+        /// printed, which leaves any tags already set in place.
         /// </summary>
         public static void setGpsInfo(Bitmap bmp, string lat, string lng, string ele, PropertyItem PI)
         {
