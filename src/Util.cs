@@ -22,13 +22,13 @@ namespace kawauso
             // with neither tag gets null.
             try 
             {
-                prop = img.GetPropertyItem((int)0x9004);    //PropertyTagExifDTDigitized
+                prop = img.GetPropertyItem(0x9004);    //PropertyTagExifDTDigitized
             }
             catch
             {
                 try
                 {
-                    prop = img.GetPropertyItem((int)0x9003);    //PropertyTagExifDTOrig
+                    prop = img.GetPropertyItem(0x9003);    //PropertyTagExifDTOrig
                 }
                 catch
                 {
@@ -75,10 +75,10 @@ namespace kawauso
         {
             // Returns metres using an ellipsoid approximation at the mean latitude; for example
             // one degree of latitude near 35 degrees comes out at about 111 km.
-            Double lat1 = (Double)lat1x * (Double)Math.PI / 180; // 緯度１を弧度法（ラジアン単位）に変換する
-            Double lon1 = (Double)lon1x * (Double)Math.PI / 180; // 経度１を弧度法（ラジアン単位）に変換する
-            Double lat2 = (Double)lat2x * (Double)Math.PI / 180; // 緯度２を弧度法（ラジアン単位）に変換する
-            Double lon2 = (Double)lon2x * (Double)Math.PI / 180; // 経度２を弧度法（ラジアン単位）に変換する
+            Double lat1 = (Double)lat1x * Math.PI / 180; // 緯度１を弧度法（ラジアン単位）に変換する
+            Double lon1 = (Double)lon1x * Math.PI / 180; // 経度１を弧度法（ラジアン単位）に変換する
+            Double lat2 = (Double)lat2x * Math.PI / 180; // 緯度２を弧度法（ラジアン単位）に変換する
+            Double lon2 = (Double)lon2x * Math.PI / 180; // 経度２を弧度法（ラジアン単位）に変換する
             Double lat2tmp, latrad, lonrad, Dx, Dy, Sx, Sy, oldD;
 
             // 緯度、経度の差を求める
@@ -223,19 +223,19 @@ namespace kawauso
                 //変数にセットします。
                 lL.SetLatLong(lat, lng);
 
-                PI.Id = (int)0x0000;//IDをセットする
+                PI.Id = 0x0000;//IDをセットする
                 byte[] b = { 2, 2, 0, 0 };//GPSバージョンを2.2.0.0とする
                 PI.Len = 4;//長さは2.2.0.0で4バイト
-                PI.Type = (short)1;//タイプをバイトにして
+                PI.Type = 1;//タイプをバイトにして
                 PI.Value = b;   // 値を上で定義したbyte配列にし
                 bmp.SetPropertyItem(PI);//セットする
-                PI.Id = (int)0x0002;//IDを緯度にして
+                PI.Id = LatLong.EXIF_GPS_LATITUDE;//IDを緯度にして
                 // Three rationals, each an unsigned 4-byte numerator and denominator.
                 PI.Len = lL.GetLatBytes().Length;//長さは24バイト
-                PI.Type = (short)5;//タイプは無符号分数にして
+                PI.Type = 5;//タイプは無符号分数にして
                 PI.Value = lL.GetLatBytes();//値を上で定義したbyte配列にし
                 bmp.SetPropertyItem(PI);//セット
-                PI.Id = (int)0x0001;//IDを北緯か南緯にして
+                PI.Id = LatLong.EXIF_GPS_LATITUDE_ORIENT;//IDを北緯か南緯にして
                 PI.Len = 1;//長さは1バイト
                 PI.Type = 2;//タイプはアスキーにして
                 // A latitude of exactly zero is written as S, and a longitude of exactly zero as
@@ -250,12 +250,12 @@ namespace kawauso
                 }
 
                 bmp.SetPropertyItem(PI);//セットする。
-                PI.Id = (int)0x0004;//IDを経度にして。以下、緯度と同じ
+                PI.Id = LatLong.EXIF_GPS_LONGITUDE;//IDを経度にして。以下、緯度と同じ
                 PI.Len = lL.GetLngBytes().Length;
-                PI.Type = (short)5;
+                PI.Type = 5;
                 PI.Value = lL.GetLngBytes();
                 bmp.SetPropertyItem(PI);
-                PI.Id = (int)0x0003;
+                PI.Id = LatLong.EXIF_GPS_LONGITUDE_ORIENT;
                 PI.Len = 1;
                 PI.Type = 2;
 
@@ -271,11 +271,11 @@ namespace kawauso
 
                 if ((ele != null) && (ele != ""))
                 {
-                    PI.Id = (int)0x0006;
+                    PI.Id = 0x0006;
                     // One rational of 8 bytes: BitConverter puts the low 32 bits of seaLevel in
                     // the numerator and the high 32 bits in the denominator.
                     PI.Len = 8;
-                    PI.Type = (short)5;
+                    PI.Type = 5;
 
                     ulong seaLevel;
 
@@ -290,9 +290,9 @@ namespace kawauso
                     PI.Value = BitConverter.GetBytes(seaLevel);
                     bmp.SetPropertyItem(PI);
                     // GPSAltitudeRef: 0 above sea level, 1 below.
-                    PI.Id = (int)0x0005;
+                    PI.Id = 0x0005;
                     PI.Len = 1;
-                    PI.Type = (short)1;
+                    PI.Type = 1;
                     PI.Value = new byte[] { (byte)(level < 0 ? 1 : 0) };
                     bmp.SetPropertyItem(PI);
 
