@@ -141,41 +141,41 @@ namespace kawauso
             //秒バージョン
             convert10to60(System.Double.Parse(oldlat), System.Double.Parse(oldlng), out newlat, out newlng);
             //小数点まで拾ったバージョン
-            double siifig, fig, fig_2,iiifig,riifig;
+            double degree, minute, second, value, roundedSecond;
             // Overwrites the values from convert10to60 with packed digits. For example 35.5 gives
-            // 35 degrees, fig 30, seconds 0, so the result is "35.3000".
-            iiifig = System.Double.Parse(oldlat);
-            siifig = System.Math.Floor(iiifig);
-            fig = System.Math.Floor((iiifig - siifig) * 60 % 60);
-            fig_2 = (iiifig - siifig) * 3600 - fig * 60;
-            riifig = System.Math.Round(fig_2 * 100) / 100;
+            // 35 degrees, 30 minutes, 0 seconds, so the result is "35.3000".
+            value = System.Double.Parse(oldlat);
+            degree = System.Math.Floor(value);
+            minute = System.Math.Floor((value - degree) * 60 % 60);
+            second = (value - degree) * 3600 - minute * 60;
+            roundedSecond = System.Math.Round(second * 100) / 100;
             // Minutes and seconds are zero-padded below 10 so the digit positions after the point
             // stay fixed.
-            newlat = siifig + "." + (fig < 10 ? "0" : "") + fig + (riifig < 10 ? "0" : "") + riifig.ToString().Replace(".", "");
-            iiifig = System.Double.Parse(oldlng);
-            siifig = System.Math.Floor(iiifig);
-            fig = System.Math.Floor((iiifig - siifig) * 60 % 60);
-            fig_2 = (iiifig - siifig) * 3600 - fig * 60;
-            riifig = System.Math.Round(fig_2 * 100) / 100;
-            newlng = siifig + "." + (fig < 10 ? "0" : "") + fig + (riifig < 10 ? "0" : "") + riifig.ToString().Replace(".", "");
+            newlat = degree + "." + (minute < 10 ? "0" : "") + minute + (roundedSecond < 10 ? "0" : "") + roundedSecond.ToString().Replace(".", "");
+            value = System.Double.Parse(oldlng);
+            degree = System.Math.Floor(value);
+            minute = System.Math.Floor((value - degree) * 60 % 60);
+            second = (value - degree) * 3600 - minute * 60;
+            roundedSecond = System.Math.Round(second * 100) / 100;
+            newlng = degree + "." + (minute < 10 ? "0" : "") + minute + (roundedSecond < 10 ? "0" : "") + roundedSecond.ToString().Replace(".", "");
         }
 
         // 十進の度から度/分/秒表記に変換
         public static void convert10to60(double oldlat, double oldlng, out string newlat, out string newlng)
         {
-            double iiifig, fig, sec;
+            double value, degree, minute;
             // For example 35.5 gives "35/30/0", with seconds rounded to two decimals.
-            iiifig = (oldlat);
-            fig = System.Math.Floor(iiifig);
-            sec = System.Math.Floor((iiifig - fig) * 60 % 60);
-            var ssec = System.Math.Round(((iiifig - fig) * 3600 - sec * 60) * 100) / 100;
-            newlat = fig + "/" + sec + "/" + ssec;
+            value = oldlat;
+            degree = System.Math.Floor(value);
+            minute = System.Math.Floor((value - degree) * 60 % 60);
+            var second = System.Math.Round(((value - degree) * 3600 - minute * 60) * 100) / 100;
+            newlat = degree + "/" + minute + "/" + second;
 
-            iiifig = (oldlng);
-            fig = System.Math.Floor(iiifig);
-            sec = System.Math.Floor((iiifig - fig) * 60 % 60);
-            ssec = System.Math.Round(((iiifig - fig) * 3600 - sec * 60) * 100) / 100;
-            newlng = fig + "/" + sec + "/" + ssec;
+            value = oldlng;
+            degree = System.Math.Floor(value);
+            minute = System.Math.Floor((value - degree) * 60 % 60);
+            second = System.Math.Round(((value - degree) * 3600 - minute * 60) * 100) / 100;
+            newlng = degree + "/" + minute + "/" + second;
         }
 
         /// <summary>
