@@ -69,16 +69,12 @@ namespace kawauso
         public static float BytesToLoc(byte[] LocBytes)
         {
 
-            float Res;
-
             // A zero denominator yields infinity or NaN rather than an exception.
             float Val1 = (float)BitConverter.ToInt32(LocBytes, 0) / BitConverter.ToInt32(LocBytes, 4);
             float Val2 = (float)BitConverter.ToInt32(LocBytes, 8) / BitConverter.ToInt32(LocBytes, 12);
             float Val3 = (float)BitConverter.ToInt32(LocBytes, 16) / BitConverter.ToInt32(LocBytes, 20);
 
-            Res = (float)(Val1 + (Val2 / 60d) + (Val3 / 3600d));
-
-            return Res;
+            return (float)(Val1 + (Val2 / 60d) + (Val3 / 3600d));
         }
 
 
@@ -122,9 +118,9 @@ namespace kawauso
 
                 if (LatBytes != null && LngRef != null)
                 {
-                    if (LngRef[0] == 87)
+                    if (LngRef[0] == 'W')
                         LngDec = 0 - LngDec;
-                    if (LatRef[0] == 83)
+                    if (LatRef[0] == 'S')
                         LatDec = 0 - LatDec;
                 }
 
