@@ -31,9 +31,9 @@ namespace kawauso {
 
         /// <summary>
         /// 列 col を現在行から検索し、見つかったセルを選択します。戻り値は検索ダイアログに表示する結果です。
-        /// up が true なら下へ（後の行へ）、false なら上へ検索します。mode は 0 ループ、1 確認、2 終了です。
+        /// down が true なら下へ（後の行へ）、false なら上へ検索します。mode は 0 ループ、1 確認、2 終了です。
         /// </summary>
-        public string search(int col, string searchText, bool up, int mode, bool Reg, bool ignoreCi, bool searchConditionChanged) {
+        public string search(int col, string searchText, bool down, int mode, bool Reg, bool ignoreCi, bool searchConditionChanged) {
             Regex regex = null;
             if (Reg) {
                 try {
@@ -44,10 +44,10 @@ namespace kawauso {
             }
             // 新規行は検索しません
             int count = dataGridView1.Rows.Count - (dataGridView1.AllowUserToAddRows ? 1 : 0);
-            int step = up ? 1 : -1;
+            int step = down ? 1 : -1;
             int row;
             if (dataGridView1.CurrentCell == null) {
-                row = up ? 0 : count - 1;
+                row = down ? 0 : count - 1;
             } else {
                 row = dataGridView1.CurrentCell.RowIndex;
                 if (!searchConditionChanged) {
@@ -60,7 +60,7 @@ namespace kawauso {
                             MessageBoxButtons.YesNo) == DialogResult.No)) {
                         return "最後まで検索しました。";
                     }
-                    row = up ? 0 : count - 1;
+                    row = down ? 0 : count - 1;
                 }
                 string text = Convert.ToString(dataGridView1.Rows[row].Cells[col].Value);
                 if (Reg ? regex.IsMatch(text) : text.IndexOf(searchText, ignoreCi ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal) >= 0) {

@@ -62,7 +62,7 @@ namespace kawauso {
 
             int col = cols[cbxCol.Text];
 
-            bool up = radDown.Checked;
+            bool down = radDown.Checked;
             // The mode numbers are 0 loop, 1 confirm and 2 finish, the same values stored in
             // SearchMode.
             int mode = 0;
@@ -73,12 +73,11 @@ namespace kawauso {
             }
             bool Reg = cbxReg.Checked;
             bool ignoreCi = cbxIgnoreCi.Checked;
-            lblResult.Text = parent.search(col, searchText, up, mode, Reg, ignoreCi, searchConditionChanged);
+            lblResult.Text = parent.search(col, searchText, down, mode, Reg, ignoreCi, searchConditionChanged);
             this.searchConditionChanged = false;
         }
 
         private void SearchForm_Shown(object sender, EventArgs e) {
-            MainForm parent = (MainForm)this.Owner;
             // Only 下へ is bound to SearchUp, so a stored 上へ would otherwise show neither radio checked.
             radUp.Checked = !radDown.Checked;
 
